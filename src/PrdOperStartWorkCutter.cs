@@ -1,0 +1,21 @@
+namespace Lanvirex.Core.Entity;
+
+/// <summary>
+/// 工序开工刀具
+/// </summary>
+[SugarTable(null, "工序汇报单刀具明细")]
+public class PrdOperStartWorkCutter : EntryEntityBase
+{
+    /// <summary>
+    /// 刀具Id
+    /// </summary>
+    [SugarColumn(ColumnDescription = "刀具Id")]
+    public long CutterId { get; set; }
+
+    /// <summary>
+    /// 刀具
+    /// </summary>
+    [Navigate(NavigateType.OneToOne, nameof(CutterId))]
+    [CustomSerializeFields(true)]
+    public EngCutter Cutter { get; set; }
+}
