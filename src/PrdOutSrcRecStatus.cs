@@ -1,0 +1,8 @@
+namespace Lanvirex.Core.Entity;
+
+/// <summary>
+/// 外协回收状态
+/// </summary>
+public enum PrdOutSrcRecStatus
+{
+}
